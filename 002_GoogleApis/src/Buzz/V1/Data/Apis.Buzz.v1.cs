@@ -1442,4 +1442,66 @@ namespace Google.Apis.Buzz.V1.Data
 			set { this.streams = value; }
 		}
 	}
+
+	///<summary>A link, such as a stream of a video.</summary>
+	public class Link
+	{
+
+
+		private string href;
+
+		[Newtonsoft.Json.JsonPropertyAttribute("href")]
+		public virtual string Href
+		{
+			get { return this.href; }
+			set { this.href = value; }
+		}
+
+
+		private string type;
+
+		[Newtonsoft.Json.JsonPropertyAttribute("type")]
+		public virtual string Type
+		{
+			get { return this.type; }
+			set { this.type = value; }
+		}
+
+	}
+
+	///<summary>A photo in a photos feed.</summary>
+	public class ChiliPhotosResourceJson
+	{
+
+
+		private string id;
+
+		[Newtonsoft.Json.JsonPropertyAttribute("id")]
+		public virtual string Id
+		{
+			get { return this.id; }
+			set { this.id = value; }
+		}
+
+
+		private string kind;
+
+		[Newtonsoft.Json.JsonPropertyAttribute("kind")]
+		public virtual string Kind
+		{
+			get { return this.kind; }
+			set { this.kind = value; }
+		}
+
+
+		private string title;
+
+		[Newtonsoft.Json.JsonPropertyAttribute("title")]
+		public virtual string Title
+		{
+			get { return this.title; }
+			set { this.title = value; }
+		}
+
+	}
 }
