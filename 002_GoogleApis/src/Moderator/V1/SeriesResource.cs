@@ -251,7 +251,7 @@ namespace Google.Apis.Moderator.V1 {
       ///<param name="q">String to search for.</param>
       ///<param name="sort">Sort order.</param>
       ///<param name="startIndex">Zero-based index of the first result to be returned.</param>
-      public virtual Google.Apis.Moderator.V1.Data.SeriesList List(long seriesId, string author, System.Nullable<bool> hasAttachedVideo, System.Nullable<long> maxResults, string q, string sort, System.Nullable<long> startIndex) {
+      public virtual Google.Apis.Moderator.V1.Data.SubmissionList List(long seriesId, string author, System.Nullable<bool> hasAttachedVideo, System.Nullable<long> maxResults, string q, string sort, System.Nullable<long> startIndex) {
         string body = null;
         Dictionary<string, object> parameters = new Dictionary<string, object>();
         // Same keys as ListAsStream; a new filter must be added to both methods.
@@ -263,9 +263,8 @@ namespace Google.Apis.Moderator.V1 {
         parameters["sort"] = sort;
         parameters["start-index"] = startIndex;
         logger.Debug("Executing responses.list");
-        // The result is parsed as SeriesList, not SubmissionList; changing this type changes what
-        // callers receive.
-        Google.Apis.Moderator.V1.Data.SeriesList result = service.JsonToObject<Google.Apis.Moderator.V1.Data.SeriesList>(service.ExecuteRequest(Resource, "list", body, parameters));
+        // The result is parsed as a SubmissionList, because responses are listed as submissions.
+        Google.Apis.Moderator.V1.Data.SubmissionList result = service.JsonToObject<Google.Apis.Moderator.V1.Data.SubmissionList>(service.ExecuteRequest(Resource, "list", body, parameters));
         logger.Debug("Done Executing responses.list");
         return result;
       }
