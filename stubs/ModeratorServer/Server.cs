@@ -8,6 +8,7 @@ using System.IO;
 using System.Linq;
 using System.Text.Json;
 using System.Text.Json.Nodes;
+using System.Threading;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -46,7 +47,10 @@ namespace ModeratorServer {
       WebApplicationBuilder builder = WebApplication.CreateBuilder();
       builder.WebHost.UseUrls(url);
       WebApplication app = builder.Build();
+      // Kestrel runs requests at once; one at a time keeps the lists and the id counters whole.
+      SemaphoreSlim oneAtATime = new SemaphoreSlim(1);
       app.Use(async (context, next) => {
+        await oneAtATime.WaitAsync();
         try {
           await next(context);
         } catch (Exception e) when (e is ApiError || e is JsonException) {
@@ -54,6 +58,8 @@ namespace ModeratorServer {
           context.Response.StatusCode = code;
           context.Response.ContentType = "application/json";
           await context.Response.WriteAsync(new JsonObject { ["error"] = new JsonObject { ["code"] = code, ["message"] = e.Message } }.ToJsonString());
+        } finally {
+          oneAtATime.Release();
         }
       });
       new Server().Map(app.MapGroup("/moderator/v1"));

@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Net.Http;
+using System.Threading;
 using Google.Apis.Discovery;
 using Google.Apis.Http;
 using Google.Apis.Moderator.V1;
@@ -40,6 +41,24 @@ namespace Google.Apis.Tests
             Assert.Equal("First " + word, service.Series.Get(first).Name);
             Assert.Equal(new long?[] { first, second }, service.Series.List(null, word, null).Items.Select(s => s.Id.SeriesId));
             Assert.Equal(second, Assert.Single(service.Series.List(1, word, 1).Items).Id.SeriesId);
+        }
+
+        [Fact]
+        public void SeriesCreatedAtOnceAllGetTheirOwnId()
+        {
+            string word = Guid.NewGuid().ToString("N");
+            long[] ids = new long[1000];
+            Thread[] clients = Enumerable.Range(0, 16).Select(c => new Thread(() =>
+            {
+                for (int i = c; i < ids.Length; i += 16)
+                {
+                    ids[i] = NewSeries(word);
+                }
+            })).ToArray();
+            Array.ForEach(clients, t => t.Start());
+            Array.ForEach(clients, t => t.Join());
+            Assert.Equal(ids.Length, ids.Distinct().Count());
+            Assert.Equal(ids.Length, service.Series.List(null, word, null).Items.Count);
         }
 
         [Fact]
